@@ -60,6 +60,7 @@ namespace GoDartingService.Tests
             PlayerDetail stored = client.AuthenticatePlayer("ann", "pw");
             Assert.Equal(new object[] { "ann", "Ann", "ann@example.org", 120 },
                 new object[] { stored.PlayerUserName, stored.PlayerFirstName, stored.EmailId, stored.HighestScore });
+            Assert.NotEqual("pw", Run("sqlite3", "players.db \"select Password from PlayerDetails\"").StandardOutput.ReadToEnd().Trim());
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Security.Cryptography;
 
 
 namespace GoDartingService
@@ -12,13 +13,14 @@ namespace GoDartingService
         {
             var context = new PlayerDatabaseContext();
             
-            return context.PlayerDetails.Where(ply => ply.PlayerUserName == userName && ply.Password == password).FirstOrDefault();
+            return context.PlayerDetails.Where(ply => ply.PlayerUserName == userName).AsEnumerable().Where(ply => ply.Password == HashPassword(password, ply.Password)).FirstOrDefault();
         }
 
         //registers a new player in the database
         public void RegisterNewPlayer(PlayerDetail pDetail)
         {
             var context = new PlayerDatabaseContext();            
+            pDetail.Password = HashPassword(pDetail.Password, null);
             context.PlayerDetails.AddObject(pDetail);
             context.SaveChanges();
         }
@@ -63,6 +65,21 @@ namespace GoDartingService
             }
 
             return top20;
+        }
+
+        //PBKDF2 hash of a password as "salt:hash" in base64, with the salt of a stored hash or else a new one
+        static string HashPassword(string password, string storedHash)
+        {
+            if (password == null)
+                return null;
+            byte[] salt = new byte[16];
+            if (storedHash == null)
+                using (var random = RandomNumberGenerator.Create())
+                    random.GetBytes(salt);
+            else
+                salt = Convert.FromBase64String(storedHash.Split(':')[0]);
+            using (var pbkdf2 = new Rfc2898DeriveBytes(password, salt, 100000, HashAlgorithmName.SHA256))
+                return Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(32));
         }
 
        
