@@ -19,7 +19,7 @@ namespace GoDartingService.Tests
         public PlayerDetailServiceTests()
         {
             Directory.CreateDirectory(folder);
-            Run("sqlite3", "players.db \".read '" + Path.Combine(Root, "001_GoDartingService/src/PlayerModel.sql") + "'\"").WaitForExit();
+            Run("sqlite3", "players.db \".read '" + Path.Combine(Root, "PlayerModel.sql") + "'\"").WaitForExit();
             service = Run("mono", "\"" + Path.Combine(Root, "bin/Debug/net48/GoDartingService.exe") + "\"");
             string line = service.StandardOutput.ReadLine();
             if (line == null || !line.Contains(" at "))
